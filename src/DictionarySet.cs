@@ -27,13 +27,13 @@ namespace branelor
             return added;
         }
         /// <summary>
-        /// Linear scan over all entries, using the Equals of the value passed in.
+        /// Linear scan over all entries, using the Equals of the value passed in; a null finds a null.
         /// </summary>
         public bool ContainsObject(TValue o)
         {
             foreach (KeyValuePair<TKey, TValue> kvp in this)
             {
-                if (o.Equals(kvp.Value)) return true;
+                if (object.Equals(o, kvp.Value)) return true;
             }
             return false;
         }

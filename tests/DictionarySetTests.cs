@@ -26,6 +26,9 @@ namespace branelor
             set.Add(1, "x");
             Assert.True(set.ContainsObject(new string('x', 1)));
             Assert.False(set.ContainsObject("y"));
+            Assert.False(set.ContainsObject(null));
+            set.Add(2, null);
+            Assert.True(set.ContainsObject(null));
         }
 
         [Fact]
